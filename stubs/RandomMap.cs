@@ -1,0 +1,4 @@
+// Stand-in for the game engine's base class of map scripts; the engine itself is not rebuilt here.
+public class RandomMap
+{
+}
